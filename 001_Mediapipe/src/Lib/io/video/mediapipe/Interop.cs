@@ -1,6 +1,5 @@
 using System.Collections.Concurrent;
 using System.Numerics;
-using Lib.system.console;
 
 using Google.Protobuf;
 
