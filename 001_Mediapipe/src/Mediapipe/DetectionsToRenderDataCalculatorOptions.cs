@@ -53,7 +53,7 @@ namespace Mediapipe {
     
     /// <summary>Field number for the "scene_class" field.</summary>
     public const int SceneClassFieldNumber = 7;
-    private static readonly string SceneClassDefaultValue = global::System.Text.Encoding.UTF8.GetString(global::System.Convert.FromBase64String(""), 0, 9);
+    private static readonly string SceneClassDefaultValue = global::System.Text.Encoding.UTF8.GetString(global::System.Convert.FromBase64String("REVURUNUSU9O"), 0, 9);
     
     private string sceneClass_;
     

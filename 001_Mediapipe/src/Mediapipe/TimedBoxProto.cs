@@ -11,7 +11,7 @@ namespace Mediapipe
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public sealed class TimedBoxProto : pb::IMessage<TimedBoxProto>
+    public sealed partial class TimedBoxProto : pb::IMessage<TimedBoxProto>
         , pb::IBufferMessage
     {
         /// <summary>
@@ -697,6 +697,10 @@ namespace Mediapipe
             uint tag;
             // ReadTag returns 0 at the end of input, which ends the loop.
             while ((tag = input.ReadTag()) != 0) {
+                if ((tag & 7) == 4) {
+                    // Abort on any end group tag.
+                    return;
+                }
                 switch(tag) {
                     // Any tag not listed below is kept in unknown fields rather than dropped. This
                     // includes a known field sent with another wire type: top as a varint arrives
