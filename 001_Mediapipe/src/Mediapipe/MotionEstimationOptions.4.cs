@@ -444,7 +444,7 @@ namespace Mediapipe {
         /// stride between them and whether temporal smoothing is applied. Unset fields read as
         /// their defaults (3, 15, false), and presence is tracked separately from the stored value.
         /// </summary>
-        public sealed class JointTrackEstimationOptions : pb::IMessage<JointTrackEstimationOptions> {
+        public sealed class JointTrackEstimationOptions : pb::IMessage<JointTrackEstimationOptions>, pb::IBufferMessage {
 
           private pb::UnknownFieldSet _unknownFields;
           private int _hasBits0;
