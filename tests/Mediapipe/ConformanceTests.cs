@@ -62,6 +62,23 @@ public class ConformanceTests
         }
     }
 
+    [Theory]
+    [MemberData(nameof(Schema.MessageNames), MemberType = typeof(Schema))]
+    public void UnknownFieldsAreCarriedThrough(string name)
+    {
+        var descriptor = Schema.Messages[name];
+        Assert.Null(descriptor.FindFieldByNumber(999));
+        var message = (IMessage)Activator.CreateInstance(descriptor.ClrType);
+        descriptor.Fields.InFieldNumberOrder().Where(f => f.IsRequired).ToList().ForEach(f => Set(message, f));
+        var bytes = message.ToByteArray().Concat(new byte[] { 0xb8, 0x3e, 7 }).ToArray(); // field 999, varint 7
+
+        var parsed = descriptor.Parser.ParseFrom(bytes);
+        Assert.Equal(bytes, parsed.ToByteArray());
+        Assert.Equal(bytes.Length, parsed.CalculateSize());
+        Assert.NotEqual(message, parsed);
+        Assert.Equal(parsed, Clone(parsed));
+    }
+
     [Fact]
     public void FreshMessagesHoldTheirProto2Defaults()
     {
