@@ -34,10 +34,11 @@ foreach (var guid in operatorGuids)
     if (type.Name == "PointFun")
     {
         var test = type.GetField("test").GetValue(instance);
-        test.GetType().GetField("Value").SetValue(test, 0.5f);
+        var testValue = test.GetType().GetField("Value");
+        testValue.SetValue(test, 0.5f);
         var output = type.GetField("NOVA2026demo").GetValue(instance);
         var texture = output.GetType().GetField("Value").GetValue(output);
-        Console.WriteLine($"  set test to {test.GetType().GetField("Value").GetValue(test)}; NOVA2026demo: "
+        Console.WriteLine($"  set test to {testValue.GetValue(test)}; NOVA2026demo: "
                           + (texture == null ? "not computed (PointFun holds no update logic)" : texture.ToString()));
     }
 }
