@@ -1,4 +1,5 @@
 using System;
+using System.Buffers;
 using System.Linq;
 using Google.Protobuf;
 using Mediapipe;
@@ -109,6 +110,8 @@ public class JobTests
         var back = RoundTrip(options);
         Assert.Equal(0.5f, back.MotionOptions.IrlsMaskOptions.Decay);
         Assert.Equal(2, back.MotionOptions.JointTrackEstimation.NumMotionModels);
+        // Parsing from a buffer reaches each nested message only through IBufferMessage.
+        Assert.Equal(options, MotionAnalysisOptions.Parser.ParseFrom(new ReadOnlySequence<byte>(options.ToByteArray())));
     }
 
     [Fact]
