@@ -12,7 +12,7 @@ namespace rhino.MyProject01
         /// Connections bind to these Guids, so field names can change but Guids must stay fixed.
         /// </summary>
         [Input(Guid = "c91ce67d-c297-4288-b876-b5e8939c5be2")]
-        public readonly InputSlot<Texture2D> ghskas = new();
+        public readonly InputSlot<Texture2D> Texture = new();
 
         [Input(Guid = "de3fd019-0f26-4563-b1fd-3454af24cbf0")]
         public readonly InputSlot<float> test = new();

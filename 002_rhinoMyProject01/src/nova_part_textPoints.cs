@@ -16,7 +16,7 @@ namespace rhino.MyProject01
         /// existing connections.
         /// </summary>
         [Output(Guid = "2fb27726-a53d-4040-b1a0-03de67d48617")]
-        public readonly Slot<Command> zxcvbnm = new();
+        public readonly Slot<Command> Output = new();
 
     }
 }
